@@ -5,7 +5,6 @@ using MinoTia.Security.Authorization.PolicyAdministrationPoint;
 using MinoTia.Security.PolicyEditor.Forms;
 using MinoTia.Security.ResourceSecurityProperties;
 using MinoTia.Security.ResourceSecurityProperties.Forms;
-using MinoTia.Security.ResourceSecurityProperties.Utils;
 using System.Drawing;
 
 namespace MinoTia.Security.PolicyEditor
