@@ -118,6 +118,11 @@ public abstract class EditorTest : IDisposable
         Tree.ContextMenuStrip.Items[item].PerformClick();
     }
 
+    protected void MainMenu(string item)
+    {
+        ((ToolStripMenuItem)Window.MainMenuStrip.Items["mnuPolicy"]).DropDownItems[item].PerformClick();
+    }
+
     protected void ListMenu(string item, params string[] rows)
     {
         foreach (ListViewItem row in List.Items)
