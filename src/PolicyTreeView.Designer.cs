@@ -49,7 +49,7 @@ namespace PolicyEditor
             this._tvPolicy.Size = new System.Drawing.Size(200, 297);
             this._tvPolicy.TabIndex = 0;
             this._tvPolicy.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this._tvPolicy_AfterSelect);
-            this._tvPolicy.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this._tvPolicy_NodeMouseClick);
+            this._tvPolicy.MouseDown += new System.Windows.Forms.MouseEventHandler(this._tvPolicy_MouseDown);
             // 
             // mnuTree
             // 

@@ -114,12 +114,13 @@ namespace PolicyEditor
             _presenter.SelectedFolderChanged(e.Node.Name);
         }
 
-        private void _tvPolicy_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        private void _tvPolicy_MouseDown(object sender, MouseEventArgs e)
         {
-            // The context menu acts on the node that was right-clicked.
-            if (e.Button == MouseButtons.Right)
+            // The context menu, which opens after this, acts on the node that was right-clicked.
+            TreeNode node = _tvPolicy.GetNodeAt(e.Location);
+            if (e.Button == MouseButtons.Right && node != null)
             {
-                _tvPolicy.SelectedNode = e.Node;
+                _tvPolicy.SelectedNode = node;
             }
         }
 
@@ -132,10 +133,13 @@ namespace PolicyEditor
                 type == DefinitionType.Task ? Resources.NewTaskDefiniton :
                 Resources.NewOperationDefinition) + "...";
 
+            bool isRoleAssignments = node != null && node.Name == "RoleAsn";
+            bool isAssignedRole = node != null && node.Parent != null && node.Parent.Name == "RoleAsn";
+
             mnuTree_New.Visible = type != DefinitionType.None;
-            mnuTree_AssignRoles.Visible = node != null && node.Name == "RoleAsn";
-            mnuTree_AssignUsers.Visible = node != null && node.Parent != null && node.Parent.Name == "RoleAsn";
-            e.Cancel = !mnuTree_New.Visible && !mnuTree_AssignRoles.Visible && !mnuTree_AssignUsers.Visible;
+            mnuTree_AssignRoles.Visible = isRoleAssignments;
+            mnuTree_AssignUsers.Visible = isAssignedRole;
+            e.Cancel = type == DefinitionType.None && !isRoleAssignments && !isAssignedRole;
         }
 
         private void mnuTree_New_Click(object sender, EventArgs e)
