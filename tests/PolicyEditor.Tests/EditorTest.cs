@@ -24,7 +24,7 @@ public abstract class EditorTest : IDisposable
     private readonly Queue<KeyValuePair<Func<Form, bool>, Action<Form>>> _dialogs = new Queue<KeyValuePair<Func<Form, bool>, Action<Form>>>();
     private readonly HashSet<Form> _filled = new HashSet<Form>();
     private readonly Timer _timer = new Timer() { Interval = 50 };
-    private ServiceHost _host;
+    private readonly ServiceHost _host;
     private int _idleTicks;
     protected MainForm Window;
 
