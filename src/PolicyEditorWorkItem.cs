@@ -127,6 +127,7 @@ namespace MinoTia.Security.PolicyEditor
         {
             ManageSubscribers ms = new ManageSubscribers();
             ms.ShowDialog();
+            ms.Dispose();
         }
     }
 }

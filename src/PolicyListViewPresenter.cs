@@ -300,6 +300,7 @@ namespace MinoTia.Security.PolicyEditor
                         icon = new Icon(Security.PolicyEditor.Properties.Resources.RoleIcon, 16, 16);
                         def = new Role(id, roleForm.RoleName, roleForm.RoleDescription);
                     }
+                    roleForm.Dispose();
 
                     // The definition is created on the server whatever folder is open. It is added
                     // to the visible list only when the matching definition folder is shown.
@@ -321,6 +322,7 @@ namespace MinoTia.Security.PolicyEditor
                         icon = new Icon(Security.PolicyEditor.Properties.Resources.OperationIcon, 16, 16);
                         def = new Operation(id, opForm.OperationName, opForm.OperationDescription);
                     }
+                    opForm.Dispose();
 
                     if (Folder == "OpDef")
                     {
@@ -346,6 +348,7 @@ namespace MinoTia.Security.PolicyEditor
                         icon = new Icon(Security.PolicyEditor.Properties.Resources.TaskIcon, 16, 16);
                         def = new Task(id, taskForm.RoleName, taskForm.RoleDescription);
                     }
+                    taskForm.Dispose();
 
                     if (Folder == "TaskDef")
                     {
@@ -385,6 +388,7 @@ namespace MinoTia.Security.PolicyEditor
             // been assigned.
             if (addDefForm.ShowDialog() != DialogResult.OK)
             {
+                addDefForm.Dispose();
                 return false;
             }
 
@@ -409,6 +413,7 @@ namespace MinoTia.Security.PolicyEditor
                 }
 
             }
+            addDefForm.Dispose();
 
             return true;
         }
@@ -489,6 +494,7 @@ namespace MinoTia.Security.PolicyEditor
                     }
                 }
             }
+            rForm.Dispose();
 
         }
 
@@ -576,6 +582,7 @@ namespace MinoTia.Security.PolicyEditor
 
 
             form.ShowDialog();
+            form.Dispose();
         }
 
         /// <summary>
@@ -622,7 +629,7 @@ namespace MinoTia.Security.PolicyEditor
                 {
                     foreach (DefinitionBase def in e.DeletedDefinitions)
                     {
-                        PAPProxy.RevokePermission(HM3ServicesId, def.Name, e.CurrentDefinition.Id);
+                        PAPProxy.RevokePermission(HM3ServicesId, def.Id, e.CurrentDefinition.Id);
                     }
                 }
                 else if (e.CurrentDefinition is Task)

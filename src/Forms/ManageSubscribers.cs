@@ -87,6 +87,7 @@ namespace MinoTia.Security.PolicyEditor.Forms
             {
                 this.AddItemToList(subscriberForm.Subscription);
             }
+            subscriberForm.Dispose();
         }
 
         private void OnEdit(object sender, EventArgs e)
@@ -111,6 +112,7 @@ namespace MinoTia.Security.PolicyEditor.Forms
                 RemoveItemFromList(subscription);
                 this.AddItemToList(subscriberForm.Subscription);
             }
+            subscriberForm.Dispose();
         }
 
         private void OnRemove(object sender, EventArgs e)
@@ -126,6 +128,7 @@ namespace MinoTia.Security.PolicyEditor.Forms
             {
                 RemoveItemFromList(subscriberForm.Subscription);
             }
+            subscriberForm.Dispose();
         }
 
         private void OnSyncronize(object sender, EventArgs e)

@@ -136,9 +136,9 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint
             base.Channel.GrantPermission(resourceId, definitionId, roleId);
         }
 
-        public void RevokePermission(string resourceId, string definitionName, string roleId)
+        public void RevokePermission(string resourceId, string definitionId, string roleId)
         {
-            base.Channel.RevokePermission(resourceId, definitionName, roleId);
+            base.Channel.RevokePermission(resourceId, definitionId, roleId);
         }
 
         public void AssignOperations(List<string> operationIds, string taskId)

@@ -75,7 +75,7 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint
         void GrantPermission(string resourceId, string definitionId, string roleId);
 
         [OperationContract]
-        void RevokePermission(string resourceId, string definitionName, string roleId);
+        void RevokePermission(string resourceId, string definitionId, string roleId);
 
         [OperationContract]
         void AssignOperations(List<string> operationIds, string taskId);

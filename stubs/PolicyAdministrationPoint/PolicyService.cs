@@ -249,10 +249,9 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint
             }
         }
 
-        public void RevokePermission(string resourceId, string definitionName, string roleId)
+        public void RevokePermission(string resourceId, string definitionId, string roleId)
         {
-            _permissions.RemoveAll(p => p.ResourceId == resourceId && p.RoleId == roleId &&
-                FindDefinition(p.DefinitionId).Name == definitionName);
+            _permissions.RemoveAll(p => p.ResourceId == resourceId && p.DefinitionId == definitionId && p.RoleId == roleId);
         }
 
         public void AssignOperations(List<string> operationIds, string taskId)
