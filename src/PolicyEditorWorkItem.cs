@@ -77,9 +77,7 @@ namespace MinoTia.Security.PolicyEditor
         {
             get
             {
-                AdministrativeFunctionsClient p = 
-                    new AdministrativeFunctionsClient();
-                return p;
+                return new AdministrativeFunctionsClient();
             }
         }
 
